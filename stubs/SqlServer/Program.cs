@@ -25,7 +25,7 @@ while (true)
     _ = Task.Run(() =>
     {
         try { new TdsSession(client.GetStream(), connectionString).Run(); }
-        catch (Exception ex) when (ex is IOException or EndOfStreamException) { }
+        catch (IOException) { }
         finally { client.Close(); }
     });
 }
@@ -50,7 +50,7 @@ class TdsSession(Stream stream, string connectionString)
                 {
                     case 0x12: PreLogin(reply); break;
                     case 0x10: Login(reply, message); break;
-                    case 0x01: Execute(reply, Encoding.Unicode.GetString(message, Headers(message), message.Length - Headers(message)), []); break;
+                    case 0x01: Execute(reply, Encoding.Unicode.GetString(message[Headers(message)..]), []); break;
                     case 0x03: Rpc(reply, message); break;
                     case 0x06: WriteDone(reply, DoneAttention, 0, 0); break;
                     default: throw new IOException($"unsupported TDS packet type 0x{type:X2}");
@@ -79,13 +79,13 @@ class TdsSession(Stream stream, string connectionString)
     void Send(byte[] data)
     {
         byte packetId = 1;
-        for (int offset = 0; offset < data.Length || offset == 0; offset += packetSize - 8)
+        for (int offset = 0, length; ; offset += length)
         {
-            int length = Math.Min(packetSize - 8, data.Length - offset);
-            bool last = offset + length >= data.Length;
+            length = Math.Min(packetSize - 8, data.Length - offset);
+            bool last = offset + length == data.Length;
             stream.Write([0x04, (byte)(last ? 1 : 0), (byte)((length + 8) >> 8), (byte)(length + 8), 0, 0, packetId++, 0]);
             stream.Write(data, offset, length);
-            if (last) break;
+            if (last) return;
         }
     }
 
@@ -165,7 +165,7 @@ class TdsSession(Stream stream, string connectionString)
                     WriteResult(w, reader);
             } while (reader.NextResult());
             reader.Close();
-            if (reader.RecordsAffected >= 0)
+            if (reader.RecordsAffected >= 0) // rows changed, counted under a command other than SELECT
                 WriteDone(w, DoneCount, 0xC3, reader.RecordsAffected);
             else
                 WriteDone(w, 0, 0, 0);
