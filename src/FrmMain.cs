@@ -93,11 +93,22 @@ namespace WCASH_Editor
             string SQLQuery = "SELECT memb___id  FROM " + SqlTable;
             string ConnectionString = "Data Source=" + SQLHost + ";Initial Catalog=" + SQLDB + ";User Id=" + SQLUser + ";Password=" + SQLPass + "";
             SQLConnection = new SqlConnection(ConnectionString);
-            SQLConnection.Open();
+            try
+            {
+                SQLConnection.Open();
+            }
+            catch (Exception ex)
+            {
+                ProjectData.SetProjectError(ex);
+                ProjectData.ClearProjectError();
+            }
             if (SQLConnection.State == ConnectionState.Open)
                 ToolStripStatusLabel2.Text = "Conexion al SQL: OK!";
             else
+            {
                 Interaction.MsgBox("Error en la Conexión al SQL Server!", MsgBoxStyle.Critical, "Error en la Conexion!");
+                return;
+            }
 
             this.QueryAccounts = new SqlCommand(SQLQuery, SQLConnection);
             SqlDataReader QueryAccounts = this.QueryAccounts.ExecuteReader();

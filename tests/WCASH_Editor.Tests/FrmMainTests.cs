@@ -57,7 +57,8 @@ namespace WCASH_Editor.Tests
         public void Dispose()
         {
             answerer.Dispose();
-            server.Kill();
+            if (!server.HasExited)
+                server.Kill();
             File.Delete(Path.Combine(Application.StartupPath, "ZalsaRia.ini"));
             File.Delete(Path.Combine(exeFolder, "ZalsaRia.ini"));
             Directory.Delete(folder, true);
@@ -223,6 +224,19 @@ namespace WCASH_Editor.Tests
                 form.ComboBox1.SelectedIndex = 1;
                 Assert.Equal("0", form.TextBox1.Text);
                 Assert.Empty(boxes);
+            }
+        }
+
+        [Fact]
+        public void NoServer_IsReportedAndTheWindowStillOpens()
+        {
+            server.Kill();
+            server.WaitForExit();
+            using (var form = Open())
+            {
+                Assert.Equal("Error en la Conexion!", boxes.Single());
+                Assert.True(form.Visible);
+                Assert.Empty(form.ComboBox1.Items);
             }
         }
 
