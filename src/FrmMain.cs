@@ -208,12 +208,13 @@ namespace WCASH_Editor
                         break;
                     }
             }
+            SqlDataReader QueryAccounts = null;
             try
             {
                 SQLQuery = "SELECT " + ptablecash + " from " + SqlTable + " where memb___id = @Cuenta";
                 var Query = new SqlCommand(SQLQuery, SQLConnection);
                 Query.Parameters.AddWithValue("@Cuenta", LCuenta ?? "");
-                SqlDataReader QueryAccounts = Query.ExecuteReader();
+                QueryAccounts = Query.ExecuteReader();
                 if (QueryAccounts.Read())
                 {
                     switch (Objeto)
@@ -246,6 +247,8 @@ namespace WCASH_Editor
             {
                 ProjectData.SetProjectError(ex);
                 var ex2 = ex;
+                QueryAccounts?.Close();
+                Interaction.MsgBox("Error al Leer los Puntos\r\n" + ex2.Message, MsgBoxStyle.Exclamation, "Error!");
                 ProjectData.ClearProjectError();
             }
         }
@@ -288,7 +291,9 @@ namespace WCASH_Editor
         {
             SqlCommand command = new SqlCommand("SELECT memb___id FROM MEMB_INFO WHERE memb___id = @Nombre", SQLConnection);
             command.Parameters.AddWithValue("@Nombre", Nombre ?? "");
-            SqlDataReader reader = command.ExecuteReader();
+            var table = new DataTable();
+            table.Load(command.ExecuteReader());
+            DataTableReader reader = table.CreateDataReader();
             int index = default;
             while (reader.Read())
             {

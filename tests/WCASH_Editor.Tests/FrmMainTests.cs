@@ -33,7 +33,7 @@ namespace WCASH_Editor.Tests
             Directory.CreateDirectory(folder);
             File.WriteAllText(Path.Combine(folder, "data.sql"),
                 "CREATE TABLE MEMB_INFO (memb___id TEXT PRIMARY KEY, Cash INT, Coins INT, Goblin INT);" +
-                "INSERT INTO MEMB_INFO VALUES ('admin', 10, 20, 30), ('zalsa', 40, 50, 60);");
+                "INSERT INTO MEMB_INFO VALUES ('admin', NULL, 20, 30), ('zalsa', 40, 50, 60);");
             var free = new TcpListener(IPAddress.Loopback, 0);
             free.Start();
             port = ((IPEndPoint)free.LocalEndpoint).Port;
@@ -216,14 +216,26 @@ namespace WCASH_Editor.Tests
         }
 
         [Fact]
-        public void AWrongColumnInTheIni_ShowsNoBalance()
+        public void AWrongColumnInTheIni_ShowsNoBalanceAndSaysSo()
         {
             WriteIni("NoSuchColumn");
             using (var form = Open())
             {
                 form.ComboBox1.SelectedIndex = 1;
                 Assert.Equal("0", form.TextBox1.Text);
-                Assert.Empty(boxes);
+                Assert.Equal("Error!", boxes.Single());
+            }
+        }
+
+        [Fact]
+        public void ABalanceWithNoValue_IsReportedAndTheNextAccountStillShows()
+        {
+            using (var form = Open())
+            {
+                form.ComboBox1.SelectedIndex = 0;
+                Assert.Equal("Error!", boxes.Single());
+                form.ComboBox1.SelectedIndex = 1;
+                Assert.Equal(Zalsa[1], form.TextBox1.Text);
             }
         }
 
