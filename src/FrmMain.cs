@@ -62,15 +62,15 @@ namespace WCASH_Editor
         }
         // VARIABLES
 
-        private SqlCommand QueryAccounts;
+        private SqlCommand AccountsCommand;
         private SqlConnection SQLConnection;
         private string SQLHost;
         private string SQLUser;
         private string SQLPass;
         private string SQLDB;
-        private string SQLPointsTable;
-        private string SQLPointsTable2;
-        private string SQLPointsTable3;
+        private string SQLCashColumn;
+        private string SQLWCashColumn;
+        private string SQLGCashColumn;
         private string SqlTable;
 
         private CIniClass Ini;
@@ -85,9 +85,9 @@ namespace WCASH_Editor
             SQLUser = Ini.LeeIni("SQLConnection", "SQLUser");
             SQLPass = Ini.LeeIni("SQLConnection", "SQLPass");
             SQLDB = Ini.LeeIni("SQLConnection", "SQLdbMU");
-            SQLPointsTable = Ini.LeeIni("SQLInfo", "CashColumn");
-            SQLPointsTable2 = Ini.LeeIni("SQLInfo", "WCashColumn");
-            SQLPointsTable3 = Ini.LeeIni("SQLInfo", "GCashColumn");
+            SQLCashColumn = Ini.LeeIni("SQLInfo", "CashColumn");
+            SQLWCashColumn = Ini.LeeIni("SQLInfo", "WCashColumn");
+            SQLGCashColumn = Ini.LeeIni("SQLInfo", "GCashColumn");
             SqlTable = Ini.LeeIni("SQLInfo", "DBTable");
 
             string SQLQuery = "SELECT memb___id  FROM " + SqlTable;
@@ -110,8 +110,8 @@ namespace WCASH_Editor
                 return;
             }
 
-            this.QueryAccounts = new SqlCommand(SQLQuery, SQLConnection);
-            SqlDataReader QueryAccounts = this.QueryAccounts.ExecuteReader();
+            AccountsCommand = new SqlCommand(SQLQuery, SQLConnection);
+            SqlDataReader QueryAccounts = AccountsCommand.ExecuteReader();
             while (QueryAccounts.Read())
             {
                 ComboBox1.Items.Add(QueryAccounts["memb___id"]);
@@ -125,9 +125,9 @@ namespace WCASH_Editor
         private void EditarPoints(int Tipo, string Cuenta, string Cantidad)
         {
             string SQLQuery;
-            string SQLUpdateCash = "UPDATE " + SqlTable + " SET " + SQLPointsTable + " = @Cantidad where memb___id = @Cuenta";
-            string SQLUpdateCash2 = "UPDATE " + SqlTable + " SET " + SQLPointsTable2 + " = @Cantidad where memb___id = @Cuenta";
-            string SQLUpdateCash3 = "UPDATE " + SqlTable + " SET " + SQLPointsTable3 + " = @Cantidad where memb___id = @Cuenta";
+            string SQLUpdateCash = "UPDATE " + SqlTable + " SET " + SQLCashColumn + " = @Cantidad where memb___id = @Cuenta";
+            string SQLUpdateCash2 = "UPDATE " + SqlTable + " SET " + SQLWCashColumn + " = @Cantidad where memb___id = @Cuenta";
+            string SQLUpdateCash3 = "UPDATE " + SqlTable + " SET " + SQLGCashColumn + " = @Cantidad where memb___id = @Cuenta";
             SQLQuery = Conversions.ToString(1);
             switch (Tipo)
             {
@@ -187,31 +187,31 @@ namespace WCASH_Editor
         private void LeerCash(int tipo, string LCuenta, int Objeto)
         {
             string SQLQuery;
-            string ptablecash = "";
+            string cashColumn = "";
             switch (tipo)
             {
                 case 1:
                     {
-                        ptablecash = SQLPointsTable;
+                        cashColumn = SQLCashColumn;
                         break;
                     }
 
                 case 2:
                     {
-                        ptablecash = SQLPointsTable2;
+                        cashColumn = SQLWCashColumn;
                         break;
                     }
 
                 case 3:
                     {
-                        ptablecash = SQLPointsTable3;
+                        cashColumn = SQLGCashColumn;
                         break;
                     }
             }
             SqlDataReader QueryAccounts = null;
             try
             {
-                SQLQuery = "SELECT " + ptablecash + " from " + SqlTable + " where memb___id = @Cuenta";
+                SQLQuery = "SELECT " + cashColumn + " from " + SqlTable + " where memb___id = @Cuenta";
                 var Query = new SqlCommand(SQLQuery, SQLConnection);
                 Query.Parameters.AddWithValue("@Cuenta", LCuenta ?? "");
                 QueryAccounts = Query.ExecuteReader();
