@@ -1,14 +1,11 @@
 using System;
 using System.Data;
 using System.IO;
-using System.Linq;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Diagnostics;
-using System.Runtime.CompilerServices;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
-using WCASH_Editor;
 
 namespace WCASH_Editor
 {
@@ -37,7 +34,6 @@ namespace WCASH_Editor
             }
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.NoOptimization)]
         private void CerrarToolStripMenuItem_Click(object sender, EventArgs e)
         {
             ProjectData.EndApp();
@@ -48,7 +44,6 @@ namespace WCASH_Editor
             Interaction.MsgBox("Credits Editor BETA v2\r\nNorlalio Mu Team", MsgBoxStyle.Information, "Credits Editor");
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.NoOptimization)]
         private void FrmMain_FormClosing(object sender, FormClosingEventArgs e)
         {
             bool yn = Interaction.MsgBox("Serguro de quieres Cerrar el Credits Editor?", MsgBoxStyle.YesNo, "Salir") == MsgBoxResult.Yes;
@@ -91,16 +86,15 @@ namespace WCASH_Editor
             SqlTable = Ini.LeeIni("SQLInfo", "DBTable");
 
             string SQLQuery = "SELECT memb___id  FROM " + SqlTable;
-            string ConnectionString = "Data Source=" + SQLHost + ";Initial Catalog=" + SQLDB + ";User Id=" + SQLUser + ";Password=" + SQLPass + "";
+            string ConnectionString = "Data Source=" + SQLHost + ";Initial Catalog=" + SQLDB + ";User Id=" + SQLUser + ";Password=" + SQLPass;
             SQLConnection = new SqlConnection(ConnectionString);
             try
             {
                 SQLConnection.Open();
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                ProjectData.SetProjectError(ex);
-                ProjectData.ClearProjectError();
+                // told below by the connection's state
             }
             if (SQLConnection.State == ConnectionState.Open)
                 ToolStripStatusLabel2.Text = "Conexion al SQL: OK!";
@@ -128,7 +122,7 @@ namespace WCASH_Editor
             string SQLUpdateCash = "UPDATE " + SqlTable + " SET " + SQLCashColumn + " = @Cantidad where memb___id = @Cuenta";
             string SQLUpdateCash2 = "UPDATE " + SqlTable + " SET " + SQLWCashColumn + " = @Cantidad where memb___id = @Cuenta";
             string SQLUpdateCash3 = "UPDATE " + SqlTable + " SET " + SQLGCashColumn + " = @Cantidad where memb___id = @Cuenta";
-            SQLQuery = Conversions.ToString(1);
+            SQLQuery = "1";
             switch (Tipo)
             {
                 case 1:
@@ -245,11 +239,8 @@ namespace WCASH_Editor
             }
             catch (Exception ex)
             {
-                ProjectData.SetProjectError(ex);
-                var ex2 = ex;
                 QueryAccounts?.Close();
-                Interaction.MsgBox("Error al Leer los Puntos\r\n" + ex2.Message, MsgBoxStyle.Exclamation, "Error!");
-                ProjectData.ClearProjectError();
+                Interaction.MsgBox("Error al Leer los Puntos\r\n" + ex.Message, MsgBoxStyle.Exclamation, "Error!");
             }
         }
 
@@ -294,7 +285,7 @@ namespace WCASH_Editor
             var table = new DataTable();
             table.Load(command.ExecuteReader());
             DataTableReader reader = table.CreateDataReader();
-            int index = default;
+            int index = 0;
             while (reader.Read())
             {
                 if (index >= 0)
@@ -348,7 +339,7 @@ namespace WCASH_Editor
 
         private void TextBox6_TextChanged(object sender, EventArgs e)
         {
-            if ((Information.IsNumeric(TextBox6.Text) == false))
+            if (!Information.IsNumeric(TextBox6.Text))
             {
                 Interaction.MsgBox("No Puedes insetar LETRAS", MsgBoxStyle.Exclamation, "ERROR");
                 LeerCash(3, ComboBox3.Text, 3);
@@ -357,7 +348,7 @@ namespace WCASH_Editor
 
         private void TextBox1_TextChanged(object sender, EventArgs e)
         {
-            if ((Information.IsNumeric(TextBox1.Text) == false))
+            if (!Information.IsNumeric(TextBox1.Text))
             {
                 Interaction.MsgBox("No Puedes insetar LETRAS", MsgBoxStyle.Exclamation, "ERROR");
                 LeerCash(1, ComboBox1.Text, 1);
@@ -366,7 +357,7 @@ namespace WCASH_Editor
 
         private void TextBox4_TextChanged(object sender, EventArgs e)
         {
-            if ((Information.IsNumeric(TextBox4.Text) == false))
+            if (!Information.IsNumeric(TextBox4.Text))
             {
                 Interaction.MsgBox("No Puedes insetar LETRAS", MsgBoxStyle.Exclamation, "ERROR");
                 LeerCash(2, ComboBox2.Text, 2);
